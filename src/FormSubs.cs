@@ -36,7 +36,12 @@ namespace dummyReader
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    // OK would overwrite the substitutions that could not be read, so it is turned off.
+                    MessageBox.Show(ex.Message, this.Text);
+                    radButtonOK.Enabled = false;
+                }
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -32,6 +33,26 @@ namespace dummyReader
             ((Button)form.Controls[button]).PerformClick();
         }
 
+        // Runs the action, closes the message box that it shows and returns its caption.
+        private static string AnswerMessage(Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is FormSubs)).ToList())
+                    {
+                        caption = open.Text;
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+
         [Fact]
         public void LoadShowsOnlyLinesWithTwoFields()
         {
@@ -51,6 +72,15 @@ namespace dummyReader
             {
                 empty.Show();
                 Assert.Equal(1, ((RadGridView)empty.Controls["radGridSubs"]).Rows.Count);
+            }
+
+            // A file that can't be read is reported, and OK is off so it can't be overwritten.
+            File.WriteAllLines(file, new[] { "A\tX" });
+            using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+            using (FormSubs locked = new FormSubs())
+            {
+                Assert.Equal("Status Substitutions", AnswerMessage(locked.Show));
+                Assert.False(locked.Controls["radButtonOK"].Enabled);
             }
         }
 
