@@ -88,9 +88,14 @@ namespace dummyReader
                 File.WriteAllLines(Globals.subFile, stuffToWrite.ToArray());
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // The form stays open with the edits, so the user can try again or cancel.
+                MessageBox.Show(ex.Message, this.Text);
+                return;
+            }
             
-            // Cleared whether or not the write succeeded, the same as Cancel.
+            // Cleared once the file is written, the same as Cancel.
             Globals.formSubsShowing = false;
             this.Close();
         }

@@ -93,6 +93,13 @@ namespace dummyReader
             Grid.Rows.Add("NoReplacement", "");
             Grid.Rows.Add("A", "Y");
 
+            // A failed write is reported and keeps the form open with its edits.
+            Globals.subFile = Path.Combine(file + ".missing", "subs.txt");
+            Assert.Equal("Status Substitutions", AnswerMessage(() => Click("radButtonOK")));
+            Assert.True(form.Visible);
+            Assert.True(Globals.formSubsShowing);
+
+            Globals.subFile = file;
             Click("radButtonOK");
 
             Assert.Equal(new[] { "Loaded\tKept", "A\tX" }, File.ReadAllLines(file));
