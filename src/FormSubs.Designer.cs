@@ -107,6 +107,7 @@ namespace dummyReader
             this.Name = "FormSubs";
             this.Text = "Status Substitutions";
             this.Load += new System.EventHandler(this.FormSubs_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormSubs_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.radButtonCancel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButtonOK)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGridSubs.MasterTemplate)).EndInit();

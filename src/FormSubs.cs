@@ -99,5 +99,10 @@ namespace dummyReader
             Globals.formSubsShowing = false;
             this.Close();
         }
+
+        private void FormSubs_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Globals.formSubsShowing = false;
+        }
     }
 }

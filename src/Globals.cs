@@ -20,7 +20,7 @@ namespace dummyReader
 
         public static FormSubs formSubs;
         /// <summary>
-        /// Set true on load and false by OK and Cancel.
+        /// Set true on load and false when the form closes.
         /// </summary>
         public static bool formSubsShowing = false;
 

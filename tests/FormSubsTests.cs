@@ -118,6 +118,13 @@ namespace dummyReader
 
             Assert.Equal(new[] { "A\tX" }, File.ReadAllLines(file));
             Assert.False(Globals.formSubsShowing);
+
+            using (FormSubs closed = new FormSubs())
+            {
+                closed.Show();
+                closed.Close(); // as the title-bar close box does
+                Assert.False(Globals.formSubsShowing);
+            }
         }
     }
 }
